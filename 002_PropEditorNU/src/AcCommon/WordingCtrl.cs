@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Microsoft.VisualBasic.FileIO;
 
 namespace Lorvolin.Bus.AdminConsole.AcCommon
 {
@@ -29,18 +28,12 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
         {
             foreach (string file in files)
             {
-                using (TextFieldParser parser = new TextFieldParser(file, System.Text.Encoding.UTF8))
+                foreach (string[] fields in CsvFile.ReadRows(file))
                 {
-                    parser.SetDelimiters(",");
-                    parser.CommentTokens = new string[] { "#" };
-                    while (!parser.EndOfData)
+                    int id;
+                    if (fields.Length > nLangID + 1 && int.TryParse(fields[0], out id))
                     {
-                        string[] fields = parser.ReadFields();
-                        int id;
-                        if (fields.Length > nLangID + 1 && int.TryParse(fields[0], out id))
-                        {
-                            m_dicWord[id] = fields[nLangID + 1];
-                        }
+                        m_dicWord[id] = fields[nLangID + 1];
                     }
                 }
             }

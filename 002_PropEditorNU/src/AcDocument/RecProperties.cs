@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using Microsoft.VisualBasic.FileIO;
 using NUErrors = global::AcDocument.NUErrors;
 
 namespace Lorvolin.Bus.AdminConsole.AcDocument
@@ -59,33 +58,26 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         private static Dictionary<int, PropertyDef> LoadTable(string path)
         {
             Dictionary<int, PropertyDef> table = new Dictionary<int, PropertyDef>();
-            using (TextFieldParser parser = new TextFieldParser(path, System.Text.Encoding.UTF8))
+            foreach (string[] f in CsvFile.ReadRows(path))
             {
-                parser.SetDelimiters(",");
-                parser.CommentTokens = new string[] { "#" };
-                parser.TrimWhiteSpace = false;
-                while (!parser.EndOfData)
+                PropertyDef def = new PropertyDef();
+                def.Type = f[1];
+                def.Default = f[2];
+                def.Min = f[3] == string.Empty ? int.MinValue : int.Parse(f[3]);
+                def.Max = f[4] == string.Empty ? int.MaxValue : int.Parse(f[4]);
+                if (f[5] != string.Empty)
                 {
-                    string[] f = parser.ReadFields();
-                    PropertyDef def = new PropertyDef();
-                    def.Type = f[1];
-                    def.Default = f[2];
-                    def.Min = f[3] == string.Empty ? int.MinValue : int.Parse(f[3]);
-                    def.Max = f[4] == string.Empty ? int.MaxValue : int.Parse(f[4]);
-                    if (f[5] != string.Empty)
+                    foreach (string opt in f[5].Split('|'))
                     {
-                        foreach (string opt in f[5].Split('|'))
-                        {
-                            string[] pair = opt.Split(new char[] { '=' }, 2);
-                            def.Options.Add(new ComboOption { Value = int.Parse(pair[0]), Label = pair[1] });
-                        }
+                        string[] pair = opt.Split(new char[] { '=' }, 2);
+                        def.Options.Add(new ComboOption { Value = int.Parse(pair[0]), Label = pair[1] });
                     }
-                    def.Pattern = f.Length > 6 && f[6] != string.Empty ? (TextPatternMode)Enum.Parse(typeof(TextPatternMode), f[6]) : TextPatternMode.All;
-                    def.PatternChar = f.Length > 7 ? f[7] : string.Empty;
-                    def.Password = f.Length > 8 && f[8] == "1";
-                    def.CopyPaste = f.Length <= 9 || f[9] != "0";
-                    table[int.Parse(f[0])] = def;
                 }
+                def.Pattern = f.Length > 6 && f[6] != string.Empty ? (TextPatternMode)Enum.Parse(typeof(TextPatternMode), f[6]) : TextPatternMode.All;
+                def.PatternChar = f.Length > 7 ? f[7] : string.Empty;
+                def.Password = f.Length > 8 && f[8] == "1";
+                def.CopyPaste = f.Length <= 9 || f[9] != "0";
+                table[int.Parse(f[0])] = def;
             }
             return table;
         }
