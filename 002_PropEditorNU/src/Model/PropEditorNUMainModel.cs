@@ -1,8 +1,6 @@
-using Lorvolin.Bus.BusCommon.DefineData;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using DBAccess;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcDocument;
 

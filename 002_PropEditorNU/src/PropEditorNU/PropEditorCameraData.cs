@@ -6,7 +6,7 @@ using Lorvolin.Bus.AdminConsole.PropEditorNV;
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNU
 {
-    public class PropEditorCameraData
+    public partial class PropEditorCameraData
     {
         private const string ModelName_SMR10 = "SMR10";
         private const string ModelName_S8530_1 = "S8530-1";

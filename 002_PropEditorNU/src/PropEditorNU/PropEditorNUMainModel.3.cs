@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcDocument;
-using Lorvolin.Bus.AdminConsole.AcSetting;
-using Lorvolin.Bus.AdminConsole.AcFileIO;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNU
@@ -44,19 +42,19 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             #region カメラ番号
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageCameraRegistListView.CameraNoLabel;
-            newRow.Title = base.GetWord(6200100);
+            newRow.Title = this.GetWord(6200100);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // カメラ使用設定
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageCameraRegistListView.Use;
-            newRow.Title = base.GetWord(6000170);
+            newRow.Title = this.GetWord(6000170);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 機種
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageCameraRegistListView.Model;
-            newRow.Title = base.GetWord(6000175);
+            newRow.Title = this.GetWord(6000175);
             stringList = new List<string>();
             for (int i = 0; i < Define.RecCamNum; i++)
             {
@@ -76,7 +74,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             // カメラ背景色
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageCameraRegistListView.DisplayColor;
-            newRow.Title = base.GetWord(6030059);
+            newRow.Title = this.GetWord(6030059);
             stringList = new List<string>();
             for (int i = 0; i < Define.RecCamNum; i++)
             {
@@ -89,7 +87,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             // 圧縮方式
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageCameraRegistListView.Compression;
-            newRow.Title = base.GetWord(6000179);
+            newRow.Title = this.GetWord(6000179);
             stringList = new List<string>();
             for (int i = 0; i < Define.RecCamNum; i++)
             {
@@ -112,13 +110,13 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
                 // 認証モード
                 newRow = pageData.PageDataDT.NewPageDataDTRow();
                 newRow.ItemID = (int)Define.ItemID.PageCameraRegistListView.AuthenticMode;
-                newRow.Title = base.GetWord(6000184);
+                newRow.Title = this.GetWord(6000184);
                 stringList = new List<string>();
                 for (int i = 0; i < Define.RecCamNum; i++)
                 {
                     recProp.GetValue((int)PropID.RecCam.AuthenticMode, i, ref intBuf);
                     int wordID = PropEditorCameraData.GetWordID_Auth(intBuf);
-                    stringList.Add(base.GetWord(wordID));                    
+                    stringList.Add(this.GetWord(wordID));                    
                 }
                 newRow.Value = stringList;
                 pageData.PageDataDT.Rows.Add(newRow);
@@ -128,7 +126,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             // スロット速度
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageCameraRegistListView.SlotBasicFps;
-            newRow.Title = base.GetWord(6030014);
+            newRow.Title = this.GetWord(6030014);
             stringList = new List<string>();
             for (int i = 0; i < Define.RecCamNum; i++)
             {
@@ -141,7 +139,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             // 決定ボタン
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageCameraRegistListView.MicType;
-            newRow.Title = base.GetWord(6030016);
+            newRow.Title = this.GetWord(6030016);
             intList = new List<int>();
             for (int i = 0; i < Define.RecCamNum; i++)
             {
@@ -154,7 +152,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             // かんたん設定ボタン
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageCameraRegistListView.QuickSetting;
-            newRow.Title = base.GetWord(6000204);
+            newRow.Title = this.GetWord(6000204);
             pageData.PageDataDT.Rows.Add(newRow);
 
             #endregion
@@ -226,13 +224,13 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             // カメラ番号RowItemID=75によるカメラ番号列表示
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageCameraRegistAdvancedView.CameraNo;
-            newRow.Title = base.GetWord(6000170);
+            newRow.Title = this.GetWord(6000170);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 機種
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageCameraRegistAdvancedView.Model;
-            newRow.Title = base.GetWord(6000175);
+            newRow.Title = this.GetWord(6000175);
             stringList = new List<string>();
             for (int i = 0; i < Define.RecCamNum; i++)
             {
@@ -252,7 +250,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             // 圧縮方式
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageCameraRegistAdvancedView.Compression;
-            newRow.Title = base.GetWord(6000179);
+            newRow.Title = this.GetWord(6000179);
             stringList = new List<string>();
             for (int i = 0; i < Define.RecCamNum; i++)
             {
@@ -272,7 +270,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             // コマドリbasic値
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageCameraRegistAdvancedView.SlotBasicFps;
-            newRow.Title = base.GetWord(6030124);
+            newRow.Title = this.GetWord(6030124);
             intList = new List<int>();
                         
             MakeComboData((int)PropID.RecCam.SlotBasicFps, newRow, recProp, false, true, -1, -1);
@@ -307,31 +305,31 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             #region 拡張ストレージカメラ間隔
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageCameraAdvancedSeetingView.TitleEStorageCam;
-            newRow.Title = base.GetWord(6030166);
+            newRow.Title = this.GetWord(6030166);
             pageData.PageDataDT.Rows.Add(newRow);
             
             // 上書き優先間隔
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageCameraAdvancedSeetingView.EStorageCam;
-            newRow.Title = base.GetWord(6030239);
+            newRow.Title = this.GetWord(6030239);
             MakeCheckBoxData((int)PropID.RecCam.EstorageCamInterval, newRow, recProp, false, -1, -1);
             pageData.PageDataDT.Rows.Add(newRow);
             
             // 上書き優先間隔説明
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageCameraAdvancedSeetingView.LabelExplainEStorageCam;            
-            messageBuild.Append(base.GetWord(6030243));
+            messageBuild.Append(this.GetWord(6030243));
             messageBuild.Append("\n");
-            messageBuild.Append(base.GetWord(6030240));
+            messageBuild.Append(this.GetWord(6030240));
             messageBuild.Append("\n");
-            messageBuild.Append(base.GetWord(6030241));
+            messageBuild.Append(this.GetWord(6030241));
             newRow.Title = messageBuild.ToString();
             pageData.PageDataDT.Rows.Add(newRow);
             
             // ML間隔
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageCameraAdvancedSeetingView.EStorageCamML;
-            newRow.Title = base.GetWord(6030252);
+            newRow.Title = this.GetWord(6030252);
             MakeCheckBoxData((int)PropID.RecCam.EstorageCamML, newRow, recProp, false, -1, -1);
             pageData.PageDataDT.Rows.Add(newRow);
 
@@ -339,9 +337,9 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageCameraAdvancedSeetingView.LabelExplainEStorageCamML;
             messageBuild = new StringBuilder();
-            messageBuild.Append(base.GetWord(6030253));
+            messageBuild.Append(this.GetWord(6030253));
             messageBuild.Append("\n");
-            messageBuild.Append(base.GetWord(6030254));
+            messageBuild.Append(this.GetWord(6030254));
             newRow.Title = messageBuild.ToString();
             pageData.PageDataDT.Rows.Add(newRow);
             #endregion
@@ -429,13 +427,13 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             // AIプライバシー＋録画/２カメラ録画の基本設定のタイトル
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageAIPrivacyGuardRecordingView.BasicSettingTitle;
-            newRow.Title = base.GetWord(6030245);
+            newRow.Title = this.GetWord(6030245);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // AIプライバシー＋録画/２カメラ録画の基本設定の説明
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageAIPrivacyGuardRecordingView.BasicSettingLabel;
-            newRow.Title = base.GetWord(6030251);
+            newRow.Title = this.GetWord(6030251);
             pageData.PageDataDT.Rows.Add(newRow);
 
             #endregion
@@ -445,13 +443,13 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             // カメラ番号
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageAIPrivacyGuardRecordingView.CameraNo;
-            newRow.Title = base.GetWord(6000170);
+            newRow.Title = this.GetWord(6000170);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 機種
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageAIPrivacyGuardRecordingView.Model;
-            newRow.Title = base.GetWord(6000175);
+            newRow.Title = this.GetWord(6000175);
             stringList = new List<string>();
             for (int i = 0; i < Define.RecCamNum; i++)
             {
@@ -471,7 +469,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             // 圧縮方式
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageAIPrivacyGuardRecordingView.Compression;
-            newRow.Title = base.GetWord(6000179);
+            newRow.Title = this.GetWord(6000179);
             stringList = new List<string>();
             for (int i = 0; i < Define.RecCamNum; i++)
             {
@@ -491,7 +489,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             // AIPG対応時のフレームレートの今迄の最大値
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageAIPrivacyGuardRecordingView.AIPGRecFps;
-            newRow.Title = base.GetWord(6030040);
+            newRow.Title = this.GetWord(6030040);
             stringList = new List<string>();
             for (int i = 0; i < Define.RecCamNum; i++)
             {
@@ -504,7 +502,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             // AIプライバシー＋録画/２カメラ録画のMODE             
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageAIPrivacyGuardRecordingView.AIPGRecModeCameraMode;
-            newRow.Title = base.GetWord(6040079);
+            newRow.Title = this.GetWord(6040079);
             newRow.SelectedRange = MakeComboAIPrivacyGuardRecCam(recProp);
             intList = new List<int>();
             for (int i = 0; i < Define.RecCamNum; i++)
@@ -540,21 +538,21 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             #region ラベル
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheSheduleSelectView.Label;
-            newRow.Title = base.GetWord(6040005);
+            newRow.Title = this.GetWord(6040005);
             pageData.PageDataDT.Rows.Add(newRow);
             #endregion
 
             #region プルダウン
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheSheduleSelectView.ComboBox;
-            newRow.Title = base.GetWord(6040201);
+            newRow.Title = this.GetWord(6040201);
             pageData.PageDataDT.Rows.Add(newRow);
             #endregion
             
             #region リストビュー
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheSheduleSelectView.ListView;
-            newRow.Title = base.GetWord(6000205);
+            newRow.Title = this.GetWord(6000205);
             pageData.PageDataDT.Rows.Add(newRow);
             #endregion
 
@@ -572,7 +570,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             PageDataDS pageData = this.GetPageData_PageScheduleViewCommon(recProp);
             PageDataDS.PageDataDTRow newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheScheduleView.Title;
-            newRow.Title = string.Format("{0}{1}", base.GetWord(6040201), scheIndex + 1); // 2012/11/06 ハードコート解消
+            newRow.Title = string.Format("{0}{1}", this.GetWord(6040201), scheIndex + 1); // 2012/11/06 ハードコート解消
             newRow.Value = GetScheduleData(scheIndex, recProp);
             pageData.PageDataDT.Rows.Add(newRow);
             return pageData;
@@ -594,96 +592,96 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             #region 時刻指定
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheduleView.TitleTimeSelect;
-            newRow.Title = base.GetWord(6040006);
+            newRow.Title = this.GetWord(6040006);
             pageData.PageDataDT.Rows.Add(newRow);
 
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheduleView.Label1SheduleCondition;
-            newRow.Title = base.GetWord(6040007);
+            newRow.Title = this.GetWord(6040007);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 予約開始
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheduleView.ScheBeginMonth;
-            newRow.Title = base.GetWord(6000153);
+            newRow.Title = this.GetWord(6000153);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 予約終了
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheduleView.ScheEndMonth;
-            newRow.Title = base.GetWord(6000154);
+            newRow.Title = this.GetWord(6000154);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 予約実行から
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheduleView.ScheBeginDay;
-            newRow.Title = base.GetWord(6000155);
+            newRow.Title = this.GetWord(6000155);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 予約実行まで
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheduleView.ScheEndDay;
-            newRow.Title = base.GetWord(6000156);
+            newRow.Title = this.GetWord(6000156);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 実行予約開始
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheduleView.ScheBeginHour;
-            newRow.Title = base.GetWord(6000157);
+            newRow.Title = this.GetWord(6000157);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 実行予約終了
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheduleView.ScheEndHour;
-            newRow.Title = base.GetWord(6000158);
+            newRow.Title = this.GetWord(6000158);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 日付条件指定
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheduleView.CheckBoxDayAppointMode;
-            newRow.Title = base.GetWord(6000159);
+            newRow.Title = this.GetWord(6000159);
             pageData.PageDataDT.Rows.Add(newRow);
 
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheduleView.Label2SheduleCondition;
-            newRow.Title = base.GetWord(6040008);
+            newRow.Title = this.GetWord(6040008);
             pageData.PageDataDT.Rows.Add(newRow);
 
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheduleView.Label3SheduleCondition;
-            newRow.Title = base.GetWord(6040009);
+            newRow.Title = this.GetWord(6040009);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 通常モード(月別)
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheduleView.LabelNormalModeByMonth;
-            newRow.Title = base.GetWord(6040010);
+            newRow.Title = this.GetWord(6040010);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 年末年始モード
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheduleView.LabelModeByMonth;
-            newRow.Title = base.GetWord(6040026);
+            newRow.Title = this.GetWord(6040026);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 開始週
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheduleView.ModeBeginWeakByMonth;
-            newRow.Title = base.GetWord(6040027);
+            newRow.Title = this.GetWord(6040027);
             MakeComboData((int)PropID.Sche.ModeBegWeak, newRow, recProp, false, true, 0, -1);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 終了週
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheduleView.ModeEndWeakByMonth;
-            newRow.Title = base.GetWord(6040028);
+            newRow.Title = this.GetWord(6040028);
             MakeComboData((int)PropID.Sche.ModeEndWeek, newRow, recProp, false, true, 0, -1);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // スマートモード(曜日ごと)
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheduleView.LabelModeByWeekday;
-            newRow.Title = base.GetWord(6040015);
+            newRow.Title = this.GetWord(6040015);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 平日
@@ -701,27 +699,27 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             // 開始時刻
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheduleView.TimeBeginMode;
-            newRow.Title = base.GetWord(6040018);
+            newRow.Title = this.GetWord(6040018);
             MakeComboData((int)PropID.Sche.ModeTimeBeg, newRow, recProp, false, true, 0, 0);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 終了時刻
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheduleView.TimeEndMode;
-            newRow.Title = base.GetWord(6040395);
+            newRow.Title = this.GetWord(6040395);
             MakeComboData((int)PropID.Sche.ModeTimeEnd, newRow, recProp, false, true, 0, 0);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // カメラ毎
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheduleView.TitleCameraInfo;
-            newRow.Title = base.GetWord(6000221);
+            newRow.Title = this.GetWord(6000221);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // No.
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageScheduleView.TitleCameraNo;
-            newRow.Title = base.GetWord(6000194);
+            newRow.Title = this.GetWord(6000194);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // GAP
@@ -757,79 +755,79 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             // 設定カメラ一覧
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageRecordingSettingView.TitleCameraInfo;
-            newRow.Title = base.GetWord(6040000);
+            newRow.Title = this.GetWord(6040000);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // カメラ番号
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageRecordingSettingView.CameraNo;
-            newRow.Title = base.GetWord(6000170);
+            newRow.Title = this.GetWord(6000170);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 機種
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageRecordingSettingView.Model;
-            newRow.Title = base.GetWord(6000175);
+            newRow.Title = this.GetWord(6000175);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 背景色
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageRecordingSettingView.Color;
-            newRow.Title = base.GetWord(6000179);
+            newRow.Title = this.GetWord(6000179);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 設定解像度
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageRecordingSettingView.SetResolutionLabel;
-            newRow.Title = base.GetWord(6040041);
+            newRow.Title = this.GetWord(6040041);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // フレーム数
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageRecordingSettingView.FrameLabel;
-            newRow.Title = base.GetWord(6040042);
+            newRow.Title = this.GetWord(6040042);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 画質
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageRecordingSettingView.QualityLabel;
-            newRow.Title = base.GetWord(6040043);
+            newRow.Title = this.GetWord(6040043);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 音声
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageRecordingSettingView.AudioLabel;
-            newRow.Title = base.GetWord(6040044);
+            newRow.Title = this.GetWord(6040044);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // コマドリ
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageRecordingSettingView.SlotLabel;
-            newRow.Title = base.GetWord(6040045);
+            newRow.Title = this.GetWord(6040045);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // スケジュール
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageRecordingSettingView.ScheduleLabel;
-            newRow.Title = base.GetWord(6040201);
+            newRow.Title = this.GetWord(6040201);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // AIPrivacyGuard
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageRecordingSettingView.AIPgLabel;
-            newRow.Title = base.GetWord(6040251);
+            newRow.Title = this.GetWord(6040251);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // AIPrivacyGuard 基本フレームレート
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageRecordingSettingView.AIPgRecFpsLabel;
-            newRow.Title = base.GetWord(6040252);
+            newRow.Title = this.GetWord(6040252);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // AIPrivacyGuard 最大フレームレート
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageRecordingSettingView.AIPgRecFpsMaxLabel;
-            newRow.Title = base.GetWord(6040253);
+            newRow.Title = this.GetWord(6040253);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // 設定解像度            
@@ -926,13 +924,13 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             // リスト上のカメラメニュー
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageRecordingSettingView.TitleSelectedCamInfo;
-            newRow.Title = base.GetWord(6000221);
+            newRow.Title = this.GetWord(6000221);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // リスト上のカメラカメラ番号
             newRow = pageData.PageDataDT.NewPageDataDTRow();
             newRow.ItemID = (int)Define.ItemID.PageRecordingSettingView.SelectedCameraNo;
-            newRow.Title = base.GetWord(6000194);
+            newRow.Title = this.GetWord(6000194);
             pageData.PageDataDT.Rows.Add(newRow);
 
             // プロパティ系データ
@@ -954,7 +952,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
                 {
                     if (intBuf != 0)
                     {
-                        camData = CameraData.GetUnknownData(base.GetWord(4000884));
+                        camData = CameraData.GetUnknownData(this.GetWord(4000884));
                     }
                     else
                     {
@@ -1093,7 +1091,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
                 // スケジュールプルダウン
                 newRow = pageData.PageDataDT.NewPageDataDTRow();
                 newRow.ItemID = (int)Define.ItemID.PageRecordingSettingView.ScheduleCombo;
-                newRow.Title = base.GetWord(6040201);
+                newRow.Title = this.GetWord(6040201);
                 MakeComboData((int)PropID.RecCam.ScheduleMode, newRow, recProp, false, false, i, -1);
                 pageData.PageDataDT.Rows.Add(newRow);
 

@@ -2,7 +2,6 @@ using Lorvolin.Bus.AdminConsole.AcDocument;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Define = Lorvolin.Bus.AdminConsole.AcDocument.Define;
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNU
 {
@@ -830,8 +829,8 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             retDS.PageDataDT.Rows.Add(tmpPageDataDTRow);
 
             tmpPageDataDTRow = retDS.PageDataDT.NewPageDataDTRow();
-            tmpPageDataDTRow.ItemID = (int)PageControlID.CB_MntOth_Sel_Panel_NonEqual9_Label;
-            tmpPageDataDTRow.Value = IsMntOthSelPanelNonEqual9_Visible();
+            tmpPageDataDTRow.ItemID = (int)PageControlID.CB_MntOth_Sel_Panel_NonEqual16_Label;
+            tmpPageDataDTRow.Value = IsMntOthSelPanelNonEqual16_Visible();
             retDS.PageDataDT.Rows.Add(tmpPageDataDTRow);
 
 

@@ -7,7 +7,7 @@ using Lorvolin.Bus.AdminConsole.dbAccess;
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNU
 {
-    public class PropEditorNUMainModel
+    public partial class PropEditorNUMainModel
     {
         private DBAccess _objDB;
         private PropEditorCameraData _camData;

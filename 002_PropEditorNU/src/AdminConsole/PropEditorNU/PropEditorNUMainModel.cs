@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcDocument;
 using AcDocument;
-using AcCommon;
+using CompressMode = Lorvolin.Bus.AdminConsole.PropEditorNU.Define.CompressMode;
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNU
 {
@@ -15,7 +15,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
         /// <summary>
         /// コンボボックスデータをプロパティから作成
         /// </summary>
-        private void MakeComboData(int comboIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isBool, bool isListOnly = false, int _iIdx = -1, int _iIdx2 = -1)
+        private void MakeComboData(int comboIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isBool = false, bool isListOnly = false, int _iIdx = -1, int _iIdx2 = -1)
         {
             int[] intVal = null;
             int recordValue = 0;
@@ -77,7 +77,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
         /// テキスト・数値データをプロパティから作成
         /// </summary>
         private void MakeTextData(int textIdx, PageDataDS.PageDataDTRow row, 
-            RecProperties recProp, bool isText, 
+            RecProperties recProp, bool isText = true, 
             int _iIdx = -1, int _iIdx2 = -1)
         {
             if (isText == true)
@@ -119,7 +119,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
         /// <summary>
         /// チェックボックスデータをプロパティから作成
         /// </summary>
-        private void MakeCheckBoxData(int chkboxIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isBool, int _iIdx = -1, int _iIdx2 = -1)
+        private void MakeCheckBoxData(int chkboxIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isBool = false, int _iIdx = -1, int _iIdx2 = -1)
         {
             if (isBool == true)
             {

@@ -2,7 +2,7 @@ using System;
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNU
 {
-    public class Define
+    public partial class Define
     {
         private Define()
         {

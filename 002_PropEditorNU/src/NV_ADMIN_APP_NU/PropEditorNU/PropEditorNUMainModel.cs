@@ -803,7 +803,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU {
             bool retVal = false;
 
             if (AcCommon.SharedInstance.CountryDestinationType != AcCommon.SystemAdmin.CountryDestinationTypes.EU) {
-                if (this.RecVersion >= Define.NvRecVersion.NU300) {
+                if (this.RecType >= Define.NvRecType.NU300) {
                     retVal = true;
                 }
             }

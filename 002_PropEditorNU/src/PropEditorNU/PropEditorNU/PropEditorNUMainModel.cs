@@ -151,7 +151,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             /********************/
             /* カメラ名称（アドバンス） */
             /*******************/
-            if (this.RecVersion >= Define.NvRecVersion.NVRECVERSION_5)
+            if ((int)this.RecVersion >= 5)
             {
                 row = data.PageDataDT.NewPageDataDTRow();
                 row.ItemID = (int)(Define.CTLID.TB_EDIT_ADVANCED_CAM_LABEL);
@@ -521,7 +521,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
                 row.ItemID = (int)Define.CTLID.TB_EDIT_MAIL_ST3;
                 row.Title = this.GetWord(6060029);
                 this.MakeTextProp((int)Define.PRDTAG.PRD_TAG_ALM_SMTP, row, recProp);
-                this.MakeTextData((int)Define.PRDTAG.PRD_TAG_ALM_SMTP, row, recProp, false);
+                this.MakeTextData((int)Define.PRDTAG.PRD_TAG_ALM_SMTP, row, recProp, true);
                 data.PageDataDT.Rows.Add(row);
             }
 

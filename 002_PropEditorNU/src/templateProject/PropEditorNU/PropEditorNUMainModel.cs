@@ -1,5 +1,4 @@
 using Lorvolin.Bus.AdminConsole.AcDocument;
-using Lorvolin.Bus.AdminConsole.Toolset;
 using System.Collections.Generic;
 using System.Data;
 
