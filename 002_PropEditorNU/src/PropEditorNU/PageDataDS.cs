@@ -10,6 +10,40 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
     {
         public PageDataDTDataTable PageDataDT { get; private set; }
 
+        /// <summary>
+        /// サブストリーム録画ページの項目ID(Define.ITEM_ID)
+        /// </summary>
+        public enum ItemIDENT
+        {
+            EventSubStreamRec = 244,                // AlarmSubStr
+            EventSubStreamRecValue = 245,
+            EventSubStreamRecValueControl = 246,
+            EventSubStreamRecSettingControl = 247,
+            EventSubStreamRecRemark1 = 248,
+            EventSubStreamRecSetting = 249,
+            EventSubStreamRecComp = 250,
+            EventSubStreamRecFrameRate = 251,
+            EventSubStreamRecBitRate = 252,
+            EventSubStreamRecH264 = 253,
+            EventSubStreamRecH265 = 254,
+            EventSubStreamRecH264Fps = 255,
+            EventSubStreamRecH264Bitrate = 256,
+            EventSubStreamRecH265Fps = 257,
+            EventSubStreamRecH265Bitrate = 258,
+            EventSubStreamRecRemark2 = 259,
+        }
+
+        /// <summary>
+        /// グループ分けページの項目ID(Define.ITEM_ID)
+        /// </summary>
+        public enum ItemId
+        {
+            MonitorGruping_Title = 334,
+            MonitorGruping_CamTitle = 335,
+            MonitorGruping_ModelTitle = 336,
+            MonitorGruping_GroupTitle = 337,
+        }
+
         public PageDataDS()
         {
             this.DataSetName = "PageDataDS";
