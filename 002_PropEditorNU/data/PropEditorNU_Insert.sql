@@ -15,6 +15,13 @@ INSERT INTO t_models (id_rec_models, id_version, disporder, id_cam_models, id_ca
     default_resolution, voiceif, omni_mic, supported_voice, sdmemif, security, authmode, facealm, face_bestshot, frame_insertion, id_brand, id_brand_iPro)
 SELECT rec.*, cam.* FROM rec, cam WHERE rec.id_version >= 10005 OR cam.compression <> 'H.265';
 
+-- AI カメラ(H.264、AI プライバシーガード録画に使用できる)は NU300・NU301 の最新版
+INSERT INTO t_models (id_rec_models, id_version, disporder, id_cam_models, id_cam_models_unique, model_name, model_name_disp, compression, stream_no, option_name,
+    resolution_5, resolution_10, resolution_12, resolution_15, resolution_25, resolution_30, resolution_50, resolution_60,
+    default_resolution, voiceif, omni_mic, supported_voice, sdmemif, security, authmode, facealm, face_bestshot, frame_insertion, id_brand, id_brand_iPro) VALUES
+    (20017, 10007, 5, 3005, '5020', 'S2256', 'S2256', 'H.264', 1, 'none', '360,720,1080', '360,720,1080', '360,720,1080', '360,720,1080', '360,720,1080', '360,720,1080', '0', '0', 1080, 7, 0, 2, 11, '01', 1, 0, 0, 0, 0, 0),
+    (20018, 10008, 5, 3005, '5020', 'S2256', 'S2256', 'H.264', 1, 'none', '360,720,1080', '360,720,1080', '360,720,1080', '360,720,1080', '360,720,1080', '360,720,1080', '0', '0', 1080, 7, 0, 2, 11, '01', 1, 0, 0, 0, 0, 0);
+
 INSERT INTO t_version (id_models, id_version, ver_data) VALUES
     (20015, 10005, 'V2.20'),
     (20016, 10006, 'V2.20'),

@@ -160,7 +160,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
 
             //  データのセットを「初期化を実行中」にする
             this._isInitialize = true;
-            foreach (PropEditorNV.PageDataDS.PageDataDTRow row in this.PageDataDS.PageDataDT.Rows)
+            foreach (PageDataDS.PageDataDTRow row in this.PageDataDS.PageDataDT.Rows)
             {
                 switch (row.ItemID)
                 {
@@ -239,7 +239,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
         /// </summary>
         /// <param name="pageDataDS">ページデータ</param>
         /// <returns>設定処理の成功可否 true:成功 false:失敗</returns>
-        public override bool GetPageData(ref PropEditorNV.PageDataDS pageDataDS)
+        public override bool GetPageData(ref PageDataDS pageDataDS)
         {
             bool ret = true;
 
@@ -249,7 +249,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             int val = 0;
             List<int> valList = null;
             Dictionary<int, bool> valListCheck = null;
-            foreach (PropEditorNV.PageDataDS.PageDataDTRow row in this.PageDataDS.PageDataDT.Rows)
+            foreach (PageDataDS.PageDataDTRow row in this.PageDataDS.PageDataDT.Rows)
             {
                 switch (row.ItemID)
                 {
