@@ -37,38 +37,38 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             //	プロパティのDovl部に配置されているコントローラへ指示
             this.SetComboboxProperties(this, 500);
 
-            if (AcCommon.AcCommon.SharedInstance.Language == LanguageType.INDONESIAN 
-                || AcCommon.AcCommon.SharedInstance.Language == LanguageType.THAILAND
-                || AcCommon.AcCommon.SharedInstance.Language == LanguageType.VIETNAMESE
-                || AcCommon.AcCommon.SharedInstance.Language == LanguageType.MESSAGY
-                || AcCommon.AcCommon.SharedInstance.Language == LanguageType.LAOS
-                || AcCommon.AcCommon.SharedInstance.Language == LanguageType.MYANMAR)
+            if (AcCommon.SharedInstance.Language == LanguageType.INDONESIAN 
+                || AcCommon.SharedInstance.Language == LanguageType.THAILAND
+                || AcCommon.SharedInstance.Language == LanguageType.VIETNAMESE
+                || AcCommon.SharedInstance.Language == LanguageType.MESSAGY
+                || AcCommon.SharedInstance.Language == LanguageType.LAOS
+                || AcCommon.SharedInstance.Language == LanguageType.MYANMAR)
             {
-                this.chk_RecInput1.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_RecInput2.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_RecInput3.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_RecInput4.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_RecInput5.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_RecInput1.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_RecInput2.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_RecInput3.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_RecInput4.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_RecInput5.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
                 this.chk_RecInput1.Location = new System.Drawing.Point(85, chk_RecInput1.Location.Y + 1);
                 this.chk_RecInput2.Location = new System.Drawing.Point(85, chk_RecInput2.Location.Y + 1);
                 this.chk_RecInput3.Location = new System.Drawing.Point(85, chk_RecInput3.Location.Y + 1);
                 this.chk_RecInput4.Location = new System.Drawing.Point(85, chk_RecInput4.Location.Y + 1);
                 this.chk_RecInput5.Location = new System.Drawing.Point(85, chk_RecInput5.Location.Y + 1);
-                this.chk_CameraErr1.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_CameraErr2.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_CameraErr3.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_CameraErr4.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_CameraErr5.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_CameraErr1.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_CameraErr2.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_CameraErr3.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_CameraErr4.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_CameraErr5.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
                 this.chk_CameraErr1.Location = new System.Drawing.Point(250, chk_CameraErr1.Location.Y + 1);
                 this.chk_CameraErr2.Location = new System.Drawing.Point(250, chk_CameraErr2.Location.Y + 1);
                 this.chk_CameraErr3.Location = new System.Drawing.Point(250, chk_CameraErr3.Location.Y + 1);
                 this.chk_CameraErr4.Location = new System.Drawing.Point(250, chk_CameraErr4.Location.Y + 1);
                 this.chk_CameraErr5.Location = new System.Drawing.Point(250, chk_CameraErr5.Location.Y + 1);
-                this.chk_RecErr1.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_RecErr2.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_RecErr3.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_RecErr4.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_RecErr5.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_RecErr1.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_RecErr2.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_RecErr3.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_RecErr4.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_RecErr5.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
                 this.chk_RecErr1.Location = new System.Drawing.Point(410, chk_RecErr1.Location.Y + 1);
                 this.chk_RecErr2.Location = new System.Drawing.Point(410, chk_RecErr2.Location.Y + 1);
                 this.chk_RecErr3.Location = new System.Drawing.Point(410, chk_RecErr3.Location.Y + 1);
@@ -76,43 +76,43 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
                 this.chk_RecErr5.Location = new System.Drawing.Point(410, chk_RecErr5.Location.Y + 1);
             }
 
-            if (AcCommon.AcCommon.SharedInstance.Language == LanguageType.FRENCH)
+            if (AcCommon.SharedInstance.Language == LanguageType.FRENCH)
             {
-                this.chk_RecInput1.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 1);
-                this.chk_RecInput2.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 1);
-                this.chk_RecInput3.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 1);
-                this.chk_RecInput4.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 1);
-                this.chk_RecInput5.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 1);
+                this.chk_RecInput1.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 1);
+                this.chk_RecInput2.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 1);
+                this.chk_RecInput3.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 1);
+                this.chk_RecInput4.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 1);
+                this.chk_RecInput5.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 1);
                 this.chk_RecInput1.Location = new System.Drawing.Point(115, chk_RecInput1.Location.Y + 1);
                 this.chk_RecInput2.Location = new System.Drawing.Point(115, chk_RecInput2.Location.Y + 1);
                 this.chk_RecInput3.Location = new System.Drawing.Point(115, chk_RecInput3.Location.Y + 1);
                 this.chk_RecInput4.Location = new System.Drawing.Point(115, chk_RecInput4.Location.Y + 1);
                 this.chk_RecInput5.Location = new System.Drawing.Point(115, chk_RecInput5.Location.Y + 1);
-                this.chk_CameraErr1.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_CameraErr2.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_CameraErr3.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_CameraErr4.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_CameraErr5.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_CameraErr1.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_CameraErr2.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_CameraErr3.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_CameraErr4.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_CameraErr5.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
                 this.chk_CameraErr1.Location = new System.Drawing.Point(235, chk_CameraErr1.Location.Y + 1);
                 this.chk_CameraErr2.Location = new System.Drawing.Point(250, chk_CameraErr2.Location.Y + 1);
                 this.chk_CameraErr3.Location = new System.Drawing.Point(250, chk_CameraErr3.Location.Y + 1);
                 this.chk_CameraErr4.Location = new System.Drawing.Point(250, chk_CameraErr4.Location.Y + 1);
                 this.chk_CameraErr5.Location = new System.Drawing.Point(250, chk_CameraErr5.Location.Y + 1);
-                this.chk_RecErr1.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_RecErr2.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_RecErr3.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_RecErr4.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_RecErr5.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_RecErr1.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_RecErr2.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_RecErr3.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_RecErr4.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_RecErr5.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
                 this.chk_RecErr1.Location = new System.Drawing.Point(385, chk_RecErr1.Location.Y + 1);
                 this.chk_RecErr2.Location = new System.Drawing.Point(400, chk_RecErr2.Location.Y + 1);
                 this.chk_RecErr3.Location = new System.Drawing.Point(400, chk_RecErr3.Location.Y + 1);
                 this.chk_RecErr4.Location = new System.Drawing.Point(400, chk_RecErr4.Location.Y + 1);
                 this.chk_RecErr5.Location = new System.Drawing.Point(400, chk_RecErr5.Location.Y + 1);
-                this.chk_NetworkErr1.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_NetworkErr2.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_NetworkErr3.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_NetworkErr4.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_NetworkErr5.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_NetworkErr1.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_NetworkErr2.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_NetworkErr3.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_NetworkErr4.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_NetworkErr5.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
                 this.chk_NetworkErr1.Location = new System.Drawing.Point(545, chk_NetworkErr1.Location.Y + 1);
                 this.chk_NetworkErr2.Location = new System.Drawing.Point(545, chk_NetworkErr2.Location.Y + 1);
                 this.chk_NetworkErr3.Location = new System.Drawing.Point(545, chk_NetworkErr3.Location.Y + 1);
@@ -120,18 +120,18 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
                 this.chk_NetworkErr5.Location = new System.Drawing.Point(545, chk_NetworkErr5.Location.Y + 1);
             }
 
-            if (AcCommon.AcCommon.SharedInstance.Language == LanguageType.JAPANESE)
+            if (AcCommon.SharedInstance.Language == LanguageType.JAPANESE)
             {
-                this.chk_RecInput1.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_RecInput2.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_RecInput3.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_RecInput4.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_RecInput5.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 2);
-                this.chk_CameraErr1.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 1);
-                this.chk_CameraErr2.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 1);
-                this.chk_CameraErr3.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 1);
-                this.chk_CameraErr4.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 1);
-                this.chk_CameraErr5.Font = new System.Drawing.Font(AcCommon.AcCommon.SharedInstance.StdFontFaceName, AcCommon.AcCommon.SharedInstance.StdFontSize - 1);
+                this.chk_RecInput1.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_RecInput2.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_RecInput3.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_RecInput4.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_RecInput5.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 2);
+                this.chk_CameraErr1.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 1);
+                this.chk_CameraErr2.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 1);
+                this.chk_CameraErr3.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 1);
+                this.chk_CameraErr4.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 1);
+                this.chk_CameraErr5.Font = new System.Drawing.Font(AcCommon.SharedInstance.StdFontFaceName, AcCommon.SharedInstance.StdFontSize - 1);
             }
 
         }
