@@ -20,9 +20,11 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             CK_EDIT_DISP_DATE = 342,                        // MntAdvSpot2nd
             TB_EDIT_ADVANCED_CAM_LABEL = 343,               // MntAdvFitVrtclFull
 
-            // ネットワーク - 基本設定
+            // ネットワーク - 基本設定（値は見出しの文言 WordIds と同名の ITEM_ID）
             ST_NETWORK_BASICSET01 = 344,                    // NwBaseNetworkTitle
             TB_NETWORK_BASICSET02 = 345,                    // NwBaseCamPcPort
+            TB_NETWORK_BASICSET04 = 346,                    // NwBasePcPort
+            CB_NETWORK_BASICSET14 = 347,                    // NwBaseMntPort
             CB_NETWORK_BASICSET_DHCP_ENABLE = 348,          // NwBaseDHCP
             TB_NETWORK_BASICSET_IPADDR0 = 349,              // NwBaseIpAddress
             TB_NETWORK_BASICSET_NETMASK0 = 350,             // NwBaseSubnetMask
@@ -31,16 +33,14 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             TB_NETWORK_BASICSET_GATWAY = 353,               // NwBaseGatway
             CB_NETWORK_BASICSET_NEG0 = 354,                 // NwBaseSpeed
             CB_NETWORK_BASICSET_NEG1 = 355,                 // NwBaseSpeedPC
-            TB_NETWORK_BASICSET04 = 358,                    // NwBaseDNSTitle
-            TB_NETWORK_BASICSET_TIM_IPADDRESS = 363,        // (画面に表示欄なし)
-            TB_NETWORK_BASICSET_TIM_TIMEZONE = 364,         // (画面に表示欄なし)
-            TB_NETWORK_BASICSET_TIM_DSTSTART = 365,         // (画面に表示欄なし)
-            TB_NETWORK_BASICSET_TIM_DSTEND = 366,           // (画面に表示欄なし)
+            TB_NETWORK_BASICSET_SERVER01 = 358,             // NwBaseDNSTitle
+            TB_NETWORK_BASICSET_TIM_IPADDRESS = 359,        // NwBaseDNS
+            TB_NETWORK_BASICSET_TIM_TIMEZONE = 360,         // NwBaseDNSPrimary
+            TB_NETWORK_BASICSET_TIM_DSTSTART = 361,         // NwBaseDNSSecondary
+            TB_NETWORK_BASICSET_TIM_DSTEND = 362,           // NwBaseDNSDomain
             ST_NETWORK_BASICSET_REMOTE_DESKTOP = 369,       // NwBaseOtherTitle
             TB_NETWORK_BASICSET_AUTOLOGOUTTIMEOIUT = 370,   // NwBaseHttpPort
             CB_NETWORK_BASICSET_HTTPS = 376,                // NwBaseEasyIPTime
-            CB_NETWORK_BASICSET14 = 377,                    // NwBaseSupportPCPort
-            TB_NETWORK_BASICSET_SERVER01 = 389,             // NwBaseDdnsTitle (画面に表示欄なし)
 
             // ネットワーク - ポートフォワーディング
             CB_EDIT_NTP_SET_APP = 378,                      // NwBasePortForwardingSub
@@ -65,15 +65,15 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             TB_EDIT_DDNSSET3 = 394,                         // NwBaseDdnsDynDNSHostName
             CB_EDIT_DDNSSET7 = 395,                         // NwBaseDdnsDynDNSInterval
 
-            // ネットワーク - メール
+            // ネットワーク - メール（値は見出しの文言 WordIds と同名の ITEM_ID）
             ST_EDIT_MAIL_ST1 = 396,                         // NwMailTitle
-            TB_EDIT_MAIL_ST3 = 397,                         // NwMailSMTPSrvAddress
-            TB_EDIT_MAIL_ST4 = 398,                         // NwMailSMTPSrvPort
-            TB_EDIT_MAIL_ST8 = 399,                         // NwMailPOPSrvAddress
+            TB_EDIT_MAIL_ST3 = 398,                         // NwMailSMTPSrvPort
+            TB_EDIT_MAIL_ST4 = 399,                         // NwMailPOPSrvAddress
+            TB_EDIT_MAIL_ST8 = 403,                         // NwMailFromMailAddr
             CB_EDIT_MAIL_ST5 = 400,                         // NwMailAuthMode
             TB_EDIT_MAIL_ST6 = 401,                         // NwMailAuthUserName
             TB_EDIT_MAIL_ST7 = 402,                         // NwMailAuthPassword
-            TB_EDIT_MAIL_ST2 = 403,                         // NwMailFromMailAddr
+            TB_EDIT_MAIL_ST2 = 397,                         // NwMailSMTPSrvAddress
             CB_EDIT_MAIL_ST9 = 404,                         // NwMailSSL
             ST_EDIT_MAIL_ST10 = 405,                        // NwMailToMailAddrTitle
             TB_EDIT_MAIL_ST11 = 406,                        // NwMailToMailAddr1

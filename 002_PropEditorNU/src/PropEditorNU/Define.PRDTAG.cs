@@ -23,10 +23,10 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             PRD_TAG_NW_NETMASK = 803,               // 350, 352
             PRD_TAG_NW_DEFGATEWAY = 804,            // 353
             PRD_TAG_NW_NEGOMODE = 805,              // 354, 355
-            PRD_TAG_TIM_SRV_TYPE = 806,             // 363
-            PRD_TAG_TIM_MY_TIMEZONE = 807,          // 364
-            PRD_TAG_TIM_MY_DST_START = 808,         // 365
-            PRD_TAG_TIM_MY_DST_END = 809,           // 366
+            PRD_TAG_TIM_SRV_TYPE = 806,             // 359
+            PRD_TAG_TIM_MY_TIMEZONE = 807,          // 360
+            PRD_TAG_TIM_MY_DST_START = 808,         // 361
+            PRD_TAG_TIM_MY_DST_END = 809,           // 362
             PRD_TAG_LGN_ALG_TIME = 810,             // 370
             PRD_TAG_USE_HTTPS = 811,                // 376
 
@@ -49,13 +49,13 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             PRD_TAG_DDNS_METHOD = 616,              // 395
 
             // ネットワーク - メール
-            PRD_TAG_ALM_SMTP = 622,                 // 397
-            PRD_TAG_ALM_PORT = 619,                 // 398
-            PRD_TAG_ALM_MAIL_INTERVAL = 623,        // 399
+            PRD_TAG_ALM_SMTP = 619,                 // 398
+            PRD_TAG_ALM_PORT = 623,                 // 399
+            PRD_TAG_ALM_MAIL_INTERVAL = 626,        // 403
             PRD_TAG_ALM_SMTP_CERTIFY = 620,         // 400
             PRD_TAG_ALM_ACCOUNT = 624,              // 401
             PRD_TAG_ALM_PASSWORD = 625,             // 402
-            PRD_TAG_ALM_SENDER = 626,               // 403
+            PRD_TAG_ALM_SENDER = 622,               // 397
             PRD_TAG_ALM_SMTP_SECURITY = 621,        // 404
             PRD_TAG_DST_MAIL = 627,                 // 406, 409, 412, 415
             PRD_TAG_DST_ADDR_ENABLE = 628,          // 407, 410, 413, 416
