@@ -7,8 +7,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
     using Lorvolin.Bus.AdminConsole.AcCommon;
     using Lorvolin.Bus.AdminConsole.AcForms;
     using Lorvolin.Bus.AdminConsole.PropEditorNU.Properties;
-    using AdminConsole.AcDocument.RequestMessage;
-    using AdminConsole.AcFileIO;
     using System.Linq;
 
     /// <summary>
