@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.PropEditorNU;
 using Xunit;
@@ -37,7 +38,7 @@ namespace PropEditorNUTests
         {
             TestHost host = TestHost.Create();
             host.Open("Site alarm");
-            Assert.Equal("Recording camera", host.Find<System.Windows.Forms.Label>("lbl_NoCamRec_Title").Text);
+            Assert.Equal("Recording camera", host.Find<Label>("lbl_NoCamRec_Title").Text);
             Assert.True(host.Find<ComboBoxExt>("cmb_NoCamRec").SetInternalVal(3));
             host.Find<TextBoxExt>("txt_NoCamPreset").Text = "5";
             Assert.True(host.ApplyPage());
@@ -81,6 +82,7 @@ namespace PropEditorNUTests
         {
             TestHost host = TestHost.Create();
             host.Open("Extension alarm");
+            Assert.Equal("Extension alarm name", host.Find<Label>("lbl_ExtAlarm_Title").Text);
             host.Find<TextBoxExt>("txt_Name2").Text = "Door";
             host.Find<TextBoxExt>("txt_MesID2").Text = "200";
             Assert.True(host.ApplyPage());
@@ -91,7 +93,7 @@ namespace PropEditorNUTests
             Assert.Equal(200, Get(host, 1027, 1));
             host.Open("Extension alarm");
             Assert.Equal("200", host.Find<TextBoxExt>("txt_MesID2").Text);
-            Assert.Equal(" / C8", host.Find<System.Windows.Forms.Label>("lbl_MesID2").Text);
+            Assert.Equal(" / C8", host.Find<Label>("lbl_MesID2").Text);
         }
 
         [Theory]

@@ -912,7 +912,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
 
             dr = PageDataDS.PageDataDT.NewPageDataDTRow();
             dr.ItemID = 228;
-            dr.Title = GetWord(6040100);
+            dr.Title = GetWord(6040388);
             dr.Value = true;
             PageDataDS.PageDataDT.Rows.Add(dr);
 
