@@ -36,7 +36,7 @@ namespace PropEditorNUTests
         }
 
         [Theory]
-        [InlineData(Define.NvRecVersion.Nu301VLatest, new int[] { 3001, 3002, 3003, 3004 }, new string[] { "", "S1131", "S4156" })]
+        [InlineData(Define.NvRecVersion.Nu301VLatest, new int[] { 3001, 3002, 3003, 3004, 3005 }, new string[] { "", "S1131", "S4156", "S2256" })]
         [InlineData(Define.NvRecVersion.Nu301V210, new int[] { 3001, 3002, 3004 }, new string[] { "", "S1131" })]
         public void LoadCamData_ListsTheModelsOfOneTypeAndVersion_AndKeepsBrandAsiaOutOfTheEntryRange(Define.NvRecVersion version, int[] modelIDs, string[] entryNames)
         {
