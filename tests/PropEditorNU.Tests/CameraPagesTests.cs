@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
+using Lorvolin.Bus.AdminConsole.AcDocument;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.PropEditorNU;
 using Xunit;
@@ -124,6 +125,54 @@ namespace PropEditorNUTests
             host.Open("AI privacy guard");
             Assert.Equal(2, host.Find<ComboBoxExt>("cmb_RecCam").GetInternalVal());
             Assert.Equal("Cam2", host.Find<ComboBoxExt>("cmb_RecCam").Text);
+        }
+
+        private static TimeRangeData Range(int stHour, int edHour)
+        {
+            TimeRangeData range = new TimeRangeData();
+            range.StTime.Hour = stHour;
+            range.EdTime.Hour = edHour;
+            return range;
+        }
+
+        [Fact]
+        public void Schedule_RoundTripsADayAndATimeRange()
+        {
+            TestHost host = TestHost.Create();
+            host.Open("Schedule 3");
+            Assert.Equal("Mon", host.Find<Label>("lbl_Mon").Text);
+            host.Find<RadioButton>("rb_T2_Mon").Checked = true;
+            host.Find<TimeRangeCtrl>("timeRange_T2_S1").SetTimeRange(Range(8, 17));
+            Assert.True(SelectText(host.Find<ComboBoxExt>("cmb_T2_Schedule1"), "On"));
+            Assert.True(host.ApplyPage());
+
+            int day = 0, hour = 0;
+            host.RecProp.GetValue((int)RecProperties.Prop.RecordSchRecordingDay, 2, 0, ref day);
+            host.RecProp.GetValue((int)RecProperties.Prop.RecordSchRecordingEndHour, 2, 1, 0, ref hour);
+            Assert.Equal(new[] { 2, 17 }, new[] { day, hour });
+            host.Open("Schedule 3");
+            Assert.True(host.Find<RadioButton>("rb_T2_Mon").Checked);
+            Assert.Equal(17, host.Find<TimeRangeCtrl>("timeRange_T2_S1").GetTimeRange().EdTime.Hour);
+            Assert.Equal("On", host.Find<ComboBoxExt>("cmb_T2_Schedule1").Text);
+        }
+
+        [Theory]
+        [InlineData(8, 12, 10, 14, false)]
+        [InlineData(8, 12, 8, 10, false)]
+        [InlineData(12, 8, 25, 25, false)]
+        [InlineData(8, 12, 12, 14, true)]
+        public void Schedule_RefusesOverlappingOrReversedTimeRanges(int st1, int ed1, int st2, int ed2, bool ok)
+        {
+            TestHost host = TestHost.Create();
+            host.Open("Schedule 1");
+            host.Find<TimeRangeCtrl>("timeRange_T1_S1").SetTimeRange(Range(st1, ed1));
+            host.Find<TimeRangeCtrl>("timeRange_T1_S2").SetTimeRange(Range(st2, ed2));
+
+            Assert.Equal(ok, host.ApplyPage());
+            Assert.Equal(ok ? 0 : 1, host.Messages.Count);
+            int hour = 0;
+            host.RecProp.GetValue((int)RecProperties.Prop.RecordSchRecordingStartHour, 0, 0, 0, ref hour);
+            Assert.Equal(ok ? st1 : 255, hour);
         }
     }
 }

@@ -24,6 +24,13 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             {
                 AddPage("Camera", "AI privacy guard", () => new PageAIPrivacyGuardRecordingView(), () => m_model.GetPageData_PageAIPrivacyGuardRecordingView(m_recProp));
             }
+            for (int i = 0; i < Define.ScheduleNum; i++)
+            {
+                int scheIndex = i;
+                PageEntry sche = AddPage("Schedule", "Schedule " + (scheIndex + 1), () => new ScheduleCtrl(), () => m_model.GetPageData_PageScheScheduleView(m_recProp, scheIndex));
+                sche.Apply = view => SetScheduleData((ScheduleCtrl)view, scheIndex);
+                sche.OnEvent = (view, e) => AnswerScheduleEvent(sche, (ScheduleCtrl)view, scheIndex, e);
+            }
         }
 
         #region カメラ登録
@@ -129,6 +136,49 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
                 row = new PageDataDS().PageDataDT.NewPageDataDTRow();
                 m_model.MakeAuthModeComboData(row, cam != null ? cam.AuthMode : (int)PropEditorNUDef.CameraAuthMode.AUTH_MODE_UNSUPPORTED);
                 view.ChangeAuthModeItem(ch, row);
+            }
+        }
+
+        #endregion
+
+        #region スケジュール
+
+        /// <summary>
+        /// スケジュールの入力をチェックして設定ドキュメントに反映する
+        /// </summary>
+        private bool SetScheduleData(ScheduleCtrl view, int scheIndex)
+        {
+            ScheduleDataClass scheData = new ScheduleDataClass();
+            if (!view.GetScheScheduleData(ref scheData))
+            {
+                ShowMessage("The input value is not correct.");
+                return false;
+            }
+            m_model.SetScheduleData(scheIndex, ref m_recProp, scheData);
+            return true;
+        }
+
+        /// <summary>
+        /// スケジュールのイベント(チェック・保存・キャンセル)に応える
+        /// </summary>
+        private void AnswerScheduleEvent(PageEntry entry, ScheduleCtrl view, int scheIndex, PropEditorNUEventArgs e)
+        {
+            switch ((EventNo)e.EventID)
+            {
+                case EventNo.EventPageDataCheck:
+                    ScheduleDataClass scheData = new ScheduleDataClass();
+                    e.ResultBool = view.GetScheScheduleData(ref scheData);
+                    if (!e.ResultBool)
+                    {
+                        ShowMessage("The input value is not correct.");
+                    }
+                    break;
+                case EventNo.EventPageDataSave:
+                    m_model.SetScheduleData(scheIndex, ref m_recProp, view.GetInputSchePageData()[0]);
+                    break;
+                case EventNo.EventPageDataCancel:
+                    OpenPage(entry);
+                    break;
             }
         }
 
