@@ -1,6 +1,6 @@
 using System.Collections.Generic;
-using System.Windows.Forms;
 using System.Linq;
+using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcDocument;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.PropEditorNU;
@@ -34,6 +34,14 @@ namespace PropEditorNUTests
             return i >= 0;
         }
 
+        private static TimeRangeData Range(int stHour, int edHour)
+        {
+            TimeRangeData range = new TimeRangeData();
+            range.StTime.Hour = stHour;
+            range.EdTime.Hour = edHour;
+            return range;
+        }
+
         [Fact]
         public void Registration_RoundTripsACamera()
         {
@@ -56,40 +64,6 @@ namespace PropEditorNUTests
             Assert.Equal("S1131", host.Find<ComboBoxExt>("cmb_Model").Text);
             Assert.Equal("cam1.example", host.Find<TextBoxExt>("txt_Address").Text);
             Assert.Equal("8080", host.Find<TextBoxExt>("txt_PortNo").Text);
-        }
-        [Fact]
-        public void Registration_AllModelCombo_SetsEveryCamera()
-        {
-            TestHost host = TestHost.Create();
-            host.Open("Registration");
-            Assert.True(SelectText(host.Find<ComboBoxExt>("cmb_ModelAll"), "S1131"));
-            List<ComboBoxExt> models = All<ComboBoxExt>(host.CurrentView).Where(c => c.Name != "cmb_ModelAll" && c.FindStringExact("S1131") >= 0).ToList();
-
-            Assert.Equal(Define.RecCamNum, models.Count);
-            Assert.All(models, c => Assert.Equal("S1131", c.Text));
-            Assert.True(host.ApplyPage());
-            int model = 0;
-            host.RecProp.GetValue((int)RecPropNum.MODEL_ID, Define.RecCamNum - 1, ref model);
-            Assert.Equal(3001, model);
-        }
-
-        [Theory]
-        [InlineData("txt_UserName", "user name")]
-        [InlineData("txt_Password", "abcdefghijabcdefghijabcdefghijabc")]
-        [InlineData("txt_PortNo", "70000")]
-        [InlineData("txt_PortNo", "")]
-        public void Registration_RefusesBadCameraLogin_AndLeavesTheDocument(string textBox, string value)
-        {
-            TestHost host = TestHost.Create();
-            host.Open("Registration");
-            SelectText(host.Find<ComboBoxExt>("cmb_Model"), "S1131");
-            host.Find<TextBoxExt>(textBox).Text = value;
-
-            Assert.False(host.ApplyPage());
-            Assert.Equal("The input value is not correct.", Assert.Single(host.Messages));
-            int model = 0;
-            host.RecProp.GetValue((int)RecPropNum.MODEL_ID, 0, ref model);
-            Assert.Equal(0, model);
         }
 
         [Fact]
@@ -127,14 +101,6 @@ namespace PropEditorNUTests
             Assert.Equal("Cam2", host.Find<ComboBoxExt>("cmb_RecCam").Text);
         }
 
-        private static TimeRangeData Range(int stHour, int edHour)
-        {
-            TimeRangeData range = new TimeRangeData();
-            range.StTime.Hour = stHour;
-            range.EdTime.Hour = edHour;
-            return range;
-        }
-
         [Fact]
         public void Schedule_RoundTripsADayAndATimeRange()
         {
@@ -156,6 +122,95 @@ namespace PropEditorNUTests
             Assert.Equal("On", host.Find<ComboBoxExt>("cmb_T2_Schedule1").Text);
         }
 
+        [Fact]
+        public void RecordingSettings_RoundTripsTheQuality()
+        {
+            TestHost host = TestHost.Create();
+            host.RecProp.SetValue((int)RecPropNum.MODEL_ID, 0, 3001);
+            host.Open("Recording settings");
+            Assert.Equal("Image quality", host.Find<Label>("lbl_Quality_Title").Text);
+            Assert.Equal("S1131", host.Find<Label>("lbl_Model").Text);
+            Assert.True(SelectText(host.Find<ComboBoxExt>("cmb_Quality"), "SF (Super fine)"));
+            Assert.True(host.ApplyPage());
+
+            int quality = 0;
+            host.RecProp.GetValue((int)RecPropNum.QUALITY, 0, ref quality);
+            Assert.Equal(2, quality);
+            host.Open("Recording settings");
+            Assert.Equal("SF (Super fine)", host.Find<ComboBoxExt>("cmb_Quality").Text);
+        }
+
+        [Fact]
+        public void Registration_AllModelCombo_SetsEveryCamera()
+        {
+            TestHost host = TestHost.Create();
+            host.Open("Registration");
+            Assert.True(SelectText(host.Find<ComboBoxExt>("cmb_ModelAll"), "S1131"));
+            List<ComboBoxExt> models = All<ComboBoxExt>(host.CurrentView).Where(c => c.Name != "cmb_ModelAll" && c.FindStringExact("S1131") >= 0).ToList();
+
+            Assert.Equal(Define.RecCamNum, models.Count);
+            Assert.All(models, c => Assert.Equal("S1131", c.Text));
+            Assert.True(host.ApplyPage());
+            int model = 0;
+            host.RecProp.GetValue((int)RecPropNum.MODEL_ID, Define.RecCamNum - 1, ref model);
+            Assert.Equal(3001, model);
+        }
+
+        [Fact]
+        public void RecordingSettings_AllQualityCombo_SetsEveryRegisteredCamera()
+        {
+            TestHost host = TestHost.Create();
+            host.RecProp.SetValue((int)RecPropNum.MODEL_ID, 0, 3001);
+            host.RecProp.SetValue((int)RecPropNum.MODEL_ID, 1, 3003);
+            host.Open("Recording settings");
+            Assert.True(SelectText(host.Find<ComboBoxExt>("cmb_QualityAll"), "SF (Super fine)"));
+            Assert.True(host.ApplyPage());
+
+            int[] quality = new int[3];
+            for (int ch = 0; ch < 3; ch++)
+            {
+                host.RecProp.GetValue((int)RecPropNum.QUALITY, ch, ref quality[ch]);
+            }
+            Assert.Equal(new[] { 2, 2, 1 }, quality);
+        }
+
+        [Theory]
+        [InlineData("txt_UserName", "user name")]
+        [InlineData("txt_Password", "abcdefghijabcdefghijabcdefghijabc")]
+        [InlineData("txt_PortNo", "70000")]
+        [InlineData("txt_PortNo", "")]
+        public void Registration_RefusesBadCameraLogin_AndLeavesTheDocument(string textBox, string value)
+        {
+            TestHost host = TestHost.Create();
+            host.Open("Registration");
+            SelectText(host.Find<ComboBoxExt>("cmb_Model"), "S1131");
+            host.Find<TextBoxExt>(textBox).Text = value;
+
+            Assert.False(host.ApplyPage());
+            Assert.Equal("The input value is not correct.", Assert.Single(host.Messages));
+            int model = 0;
+            host.RecProp.GetValue((int)RecPropNum.MODEL_ID, 0, ref model);
+            Assert.Equal(0, model);
+        }
+
+        [Fact]
+        public void AIPrivacyGuard_RefusesOneRecordingCameraForTwoCameras()
+        {
+            TestHost host = TestHost.Create();
+            host.RecProp.SetValue((int)RecPropNum.MODEL_ID, 0, 3005);
+            host.RecProp.SetValue((int)RecPropNum.MODEL_ID, 2, 3005);
+            host.Open("AI privacy guard");
+            List<ComboBoxExt> recCams = All<ComboBoxExt>(host.CurrentView).Where(c => c.Enabled).ToList();
+            Assert.Equal(2, recCams.Count);
+            Assert.All(recCams, c => Assert.True(c.SetInternalVal(2)));
+
+            Assert.False(host.ApplyPage());
+            Assert.Equal("The same recording camera is selected for more than one camera.", Assert.Single(host.Messages));
+            int value = 0;
+            host.RecProp.GetValue((int)PropID.RecCam.AiPgSetMode, 0, ref value);
+            Assert.Equal(0, value);
+        }
+
         [Theory]
         [InlineData(8, 12, 10, 14, false)]
         [InlineData(8, 12, 8, 10, false)]
@@ -173,6 +228,21 @@ namespace PropEditorNUTests
             int hour = 0;
             host.RecProp.GetValue((int)RecProperties.Prop.RecordSchRecordingStartHour, 0, 0, 0, ref hour);
             Assert.Equal(ok ? st1 : 255, hour);
+        }
+
+        [Theory]
+        [InlineData(360, "1280x720", false)]
+        [InlineData(720, "640x360", true)]
+        public void RecordingSettings_ResolutionChange_OffersTheRatesOfThatResolution(int saved, string resolution, bool has30ips)
+        {
+            TestHost host = TestHost.Create();
+            host.RecProp.SetValue((int)RecPropNum.MODEL_ID, 0, 3002);
+            host.RecProp.SetValue((int)RecPropNum.RESOLUTION, 0, saved);
+            host.Open("Recording settings");
+            Assert.Equal(!has30ips, host.Find<ComboBoxExt>("cmb_Rate").FindStringExact("30 ips") >= 0);
+            Assert.True(SelectText(host.Find<ComboBoxExt>("cmb_Resolution"), resolution));
+
+            Assert.Equal(has30ips, host.Find<ComboBoxExt>("cmb_Rate").FindStringExact("30 ips") >= 0);
         }
     }
 }

@@ -31,6 +31,13 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
                 sche.Apply = view => SetScheduleData((ScheduleCtrl)view, scheIndex);
                 sche.OnEvent = (view, e) => AnswerScheduleEvent(sche, (ScheduleCtrl)view, scheIndex, e);
             }
+            PageEntry rec = AddPage("Recording", "Recording settings", () => new PageRecordingSettingView(), () =>
+            {
+                m_model.GroupingMultiCam(m_recProp);
+                return m_model.GetPageData_PageRecordingSettingView(m_recProp);
+            });
+            rec.Apply = view => SetRecordingSettingData((PageRecordingSettingView)view);
+            rec.OnEvent = (view, e) => AnswerRecordingSettingEvent(rec, (PageRecordingSettingView)view, e);
         }
 
         #region カメラ登録
@@ -178,6 +185,48 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
                     break;
                 case EventNo.EventPageDataCancel:
                     OpenPage(entry);
+                    break;
+            }
+        }
+
+        #endregion
+
+        #region 録画設定
+
+        /// <summary>
+        /// 録画設定の入力を設定ドキュメントに反映する
+        /// </summary>
+        private bool SetRecordingSettingData(PageRecordingSettingView view)
+        {
+            m_model.SetRecPropertiesRecordingSetting(ref m_recProp, view.GetInputCameraData());
+            return true;
+        }
+
+        /// <summary>
+        /// 録画設定のイベント(保存・キャンセル・解像度の変更)に応える
+        /// <para>解像度の変更(ResultInt = ch、値は ChangeResolution):その解像度で選べるレートに作り直す</para>
+        /// </summary>
+        private void AnswerRecordingSettingEvent(PageEntry entry, PageRecordingSettingView view, PropEditorNUEventArgs e)
+        {
+            switch ((PropEditorNUEventID)e.EventID)
+            {
+                case PropEditorNUEventID.ClickRecStgSetBtnSave:
+                    SetRecordingSettingData(view);
+                    break;
+                case PropEditorNUEventID.ClickRecStgSetBtnCancel:
+                    OpenPage(entry);
+                    break;
+                case PropEditorNUEventID.SelChangeRecSTGResolution_index:
+                    PageDataDS.PageDataDTRow row = new PageDataDS().PageDataDT.NewPageDataDTRow();
+                    if (m_model.MakeRateComboData(e.ResultInt, view.ChangeResolution, row, m_recProp, false))
+                    {
+                        view.ChangeRateItem(e.ResultInt, row);
+                    }
+                    row = new PageDataDS().PageDataDT.NewPageDataDTRow();
+                    if (m_model.MakeRateComboData(e.ResultInt, view.ChangeResolution, row, m_recProp, true))
+                    {
+                        view.ChangeIndividualRateItem(e.ResultInt, row);
+                    }
                     break;
             }
         }

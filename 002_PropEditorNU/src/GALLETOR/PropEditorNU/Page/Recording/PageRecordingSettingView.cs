@@ -274,7 +274,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
 
             // 初期化
             // Strings
-            int bankFirstRow = 23;
+            int bankFirstRow = 24;
             for (int i = 0; i < bankFirstRow; ++i)
             {
                 // クラスを扱いやすい型変換
