@@ -141,7 +141,7 @@ namespace PropEditorNUTests
         }
 
         [Fact]
-        public void Registration_AllModelCombo_SetsEveryCamera()
+        public void Registration_AllRow_SetsEveryCamera()
         {
             TestHost host = TestHost.Create();
             host.Open("Registration");
@@ -150,10 +150,13 @@ namespace PropEditorNUTests
 
             Assert.Equal(Define.RecCamNum, models.Count);
             Assert.All(models, c => Assert.Equal("S1131", c.Text));
+            host.Find<TextBoxExt>("txt_PortNoAll").Text = "8080";
+            Assert.Equal("8080", host.Find<TextBoxExt>("txt_PortNo").Text);
             Assert.True(host.ApplyPage());
-            int model = 0;
+            int model = 0, port = 0;
             host.RecProp.GetValue((int)RecPropNum.MODEL_ID, Define.RecCamNum - 1, ref model);
-            Assert.Equal(3001, model);
+            host.RecProp.GetValue((int)RecPropNum.MODEL_PORT_NUM, Define.RecCamNum - 1, ref port);
+            Assert.Equal(new[] { 3001, 8080 }, new[] { model, port });
         }
 
         [Fact]
