@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Lorvolin.Bus.AdminConsole.SettingCtrl;
 using Resource = Lorvolin.Bus.AdminConsole.PropEditorNU.Properties.Resource;
 
 

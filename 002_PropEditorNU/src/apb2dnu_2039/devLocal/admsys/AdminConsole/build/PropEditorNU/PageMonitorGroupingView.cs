@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.AR;
 using Lorvolin.Bus.AdminConsole.PropEditorNU.Properties;
 using Lorvolin.Bus.AdminConsole.PropEditorNV;
 namespace Lorvolin.Bus.AdminConsole.PropEditorNU
