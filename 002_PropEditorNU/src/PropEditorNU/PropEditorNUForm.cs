@@ -30,6 +30,11 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             /// ページのイベント処理
             /// </summary>
             public Action<PageBaseView, PropEditorNUEventArgs> OnEvent;
+
+            /// <summary>
+            /// ページを開いた後の処理(SetPageData の後に値を渡すページ)
+            /// </summary>
+            public Action<PageBaseView> Opened;
         }
 
         private PropEditorNUMainModel m_model;
@@ -141,6 +146,10 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
                 }
             };
             this.CurrentView.SetPageData(entry.GetPageData());
+            if (entry.Opened != null)
+            {
+                entry.Opened(this.CurrentView);
+            }
             m_pnlPage.Controls.Add(this.CurrentView);
         }
 

@@ -1,3 +1,4 @@
+using Lorvolin.Bus.AdminConsole.AcForms;
 namespace Lorvolin.Bus.AdminConsole.PropEditorNU
 {
     partial class PageUserEntryCamPartitionView

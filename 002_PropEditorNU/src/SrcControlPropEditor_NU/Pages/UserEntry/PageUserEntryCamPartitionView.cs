@@ -184,7 +184,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
                             this.SetComboData(ref cmb, r, CMB_NOVALUE, true);
                         }
 
-                        List<int> cpList = (List<int>)r.Value;
+                        List<int> cpList = r.Value as List<int> ?? new List<int>(new int[Define.RecCamNum]);   // 値は SetInputData で渡される
                         for (int chNo = 0; chNo < Define.RecCamNum; chNo++)
                         {
                             ViewItemData viewData = m_dicViewItem[chNo + (int)CPIndex.Channel];

@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+using Lorvolin.Bus.AdminConsole.AcDocument;
+
+namespace Lorvolin.Bus.AdminConsole.PropEditorNU
+{
+    /// <summary>
+    /// ホスト画面:ユーザ・システム・拡張のページ
+    /// </summary>
+    public partial class PropEditorNUForm
+    {
+        /// <summary>
+        /// カメラパーティションを編集するユーザ(ユーザ登録ページは無いため先頭のユーザ)
+        /// </summary>
+        private const int CAM_PARTITION_USER = 0;
+
+        partial void RegisterUserSystemPages()
+        {
+            // ユーザ登録 カメラ制限:値は GetInputData/SetInputData でユーザ登録ページが受け渡す
+            PageEntry entry = AddPage("User", "Camera partition", () => new PageUserEntryCamPartitionView(),
+                () => m_model.GetPageData_PageUserEntryCamPartitionView(m_recProp));
+            entry.Opened = view => ((PageUserEntryCamPartitionView)view).SetInputData(GetCamPartition());
+            entry.Apply = view =>
+            {
+                List<int> valueList = ((PageUserEntryCamPartitionView)view).GetInputData();
+                for (int ch = 0; ch < Define.RecCamNum; ch++)
+                {
+                    m_recProp.SetValue(CamPartitionPropId(), CAM_PARTITION_USER, ch, valueList[ch]);
+                }
+                return true;
+            };
+            entry.OnEvent = (view, e) =>
+            {
+                if (e.EventID == 40)        // 設定保存
+                {
+                    ApplyPage();
+                }
+                else if (e.EventID == 41)   // キャンセル
+                {
+                    ((PageUserEntryCamPartitionView)view).SetInputData(GetCamPartition());
+                }
+            };
+        }
+
+        /// <summary>
+        /// カメラパーティションのプロパティID(ユーザ256人対応機種は拡張プロパティ)
+        /// </summary>
+        private int CamPartitionPropId()
+        {
+            return m_model.IsMaxUserEntry256() ? (int)RecProperties.Prop.Ex_UserCamPartitionCam : (int)RecProperties.Prop.UserCamPartitionCam;
+        }
+
+        /// <summary>
+        /// 設定ドキュメントのカメラパーティション(カメラごと)
+        /// </summary>
+        private List<int> GetCamPartition()
+        {
+            List<int> valueList = new List<int>();
+            for (int ch = 0; ch < Define.RecCamNum; ch++)
+            {
+                int value = 0;
+                m_recProp.GetValue(CamPartitionPropId(), CAM_PARTITION_USER, ch, ref value);
+                valueList.Add(value);
+            }
+            return valueList;
+        }
+    }
+}
