@@ -39,6 +39,22 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
                     ((PageUserEntryCamPartitionView)view).SetInputData(GetCamPartition());
                 }
             };
+
+            // システム管理
+            entry = AddPage("System", "System management", () => new PageSystemManageView(),
+                () => m_model.GetPageData_PageSystemManageView(m_recProp));
+            entry.Apply = view =>
+            {
+                PageDataDS pageDataDS = null;
+                int errItemID = 0;
+                if (view.GetPageData(ref pageDataDS) && !m_model.CheckRecProperties_SysManage(m_recProp, pageDataDS, ref errItemID))
+                {
+                    ShowMessage("The input value is not correct.");
+                    view.SetFocus(errItemID);
+                    return false;
+                }
+                return SetPageData(view);
+            };
         }
 
         /// <summary>
