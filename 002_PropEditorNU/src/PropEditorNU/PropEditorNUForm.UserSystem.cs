@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcDocument;
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNU
@@ -55,6 +56,23 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
                 }
                 return SetPageData(view);
             };
+
+            // 外部機器接続
+            entry = AddPage("Extension", "Extension connection", () => new PageExtensionConnectView(),
+                () => m_model.GetPageData_PageExtensionConnectView(m_recProp));
+            entry.OnEvent = (view, e) =>
+            {
+                if (e.EventID == (int)PropEditorNUEventArgs.PropEventCode.CHECK_EXTENSION_PORT_NUMBER)
+                {
+                    int port;
+                    e.ResultBool = int.TryParse(((PageExtensionConnectView)view).CheckString, out port)
+                        && CheckParam.ProtocolPortNum(port, new int[0]) == 0;
+                }
+            };
+
+            // 映像暗号化
+            AddPage("Extension", "Encryption", () => new PageExtensionEncryptView(),
+                () => m_model.GetPageData_PageExtensionEncryptView(m_recProp));
         }
 
         /// <summary>
