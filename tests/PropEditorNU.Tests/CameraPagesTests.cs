@@ -42,13 +42,15 @@ namespace PropEditorNUTests
             return range;
         }
 
-        [Fact]
-        public void Registration_RoundTripsACamera()
+        [Theory]
+        [InlineData("S1131", "H.264(1)", 3001)]
+        [InlineData("S4156", "H.265(1)", 3003)]
+        public void Registration_RoundTripsACamera(string modelName, string compression, int modelId)
         {
             TestHost host = TestHost.Create();
             host.Open("Registration");
-            Assert.True(SelectText(host.Find<ComboBoxExt>("cmb_Model"), "S1131"));
-            Assert.Equal("H.264(1)", host.Find<ComboBoxExt>("cmb_Comp").Text);
+            Assert.True(SelectText(host.Find<ComboBoxExt>("cmb_Model"), modelName));
+            Assert.Equal(compression, host.Find<ComboBoxExt>("cmb_Comp").Text);
             host.Find<TextBoxExt>("txt_Address").Text = "cam1.example";
             host.Find<TextBoxExt>("txt_UserName").Text = "admin";
             host.Find<TextBoxExt>("txt_PortNo").Text = "8080";
@@ -59,9 +61,9 @@ namespace PropEditorNUTests
             host.RecProp.GetValue((int)RecPropNum.MODEL_ID, 0, ref model);
             host.RecProp.GetValue((int)RecPropNum.MODEL_ADRESS, 0, ref address);
             host.RecProp.GetValue((int)RecPropNum.MODEL_PORT_NUM, 0, ref port);
-            Assert.Equal(new object[] { 3001, "cam1.example", 8080 }, new object[] { model, address, port });
+            Assert.Equal(new object[] { modelId, "cam1.example", 8080 }, new object[] { model, address, port });
             host.Open("Registration");
-            Assert.Equal("S1131", host.Find<ComboBoxExt>("cmb_Model").Text);
+            Assert.Equal(modelName, host.Find<ComboBoxExt>("cmb_Model").Text);
             Assert.Equal("cam1.example", host.Find<TextBoxExt>("txt_Address").Text);
             Assert.Equal("8080", host.Find<TextBoxExt>("txt_PortNo").Text);
         }

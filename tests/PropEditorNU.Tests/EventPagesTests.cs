@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.PropEditorNU;
@@ -54,6 +55,16 @@ namespace PropEditorNUTests
             Assert.False(host.ApplyPage());
             Assert.Equal(new[] { "Enter an ID from 0 to 255." }, host.Messages);
             Assert.Equal(65535, Get(host, 1027, 0));
+        }
+
+        [Fact]
+        public void Host_OnNU101_OffersOnlyItsFourCameras()
+        {
+            TestHost host = TestHost.Create(Define.NvRecType.NU101, Define.NvRecVersion.Nu101VLatest);
+            host.Open("Site alarm");
+            Assert.Equal(new[] { "Off", "Cam1", "Cam2", "Cam3", "Cam4", "All" }, host.Find<ComboBoxExt>("cmb_NoCamRec").Items.Cast<object>().Select(i => i.ToString()));
+            host.Open("Advanced");
+            Assert.Equal(new[] { "Off", "Camera 1", "Camera 2", "Camera 3", "Camera 4" }, host.Find<ComboBoxExt>("cmb_AudioOutput").Items.Cast<object>().Select(i => i.ToString()));
         }
 
         [Theory]

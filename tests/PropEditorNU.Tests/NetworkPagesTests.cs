@@ -143,6 +143,17 @@ namespace PropEditorNUTests
         }
 
         [Fact]
+        public void NtpSnmp_UnsetEncryptionAndSubnetReadAsTheirDefaults()
+        {
+            TestHost host = TestHost.Create();
+            host.RecProp.SetValue(1019, 1);
+            host.Open("NTP/SNMP");
+            Assert.True(host.Find<RadioButton>("rbSha1").Checked);
+            Assert.True(host.Find<RadioButton>("rbDes").Checked);
+            Assert.False(host.Find<CheckBox>("chk_SubNetOnly").Checked);
+        }
+
+        [Fact]
         public void NtpSnmp_PasswordLengthFollowsTheAuthentication()
         {
             TestHost host = TestHost.Create();

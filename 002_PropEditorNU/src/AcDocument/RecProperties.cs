@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Lorvolin.Bus.AdminConsole.AcCommon;
+using Lorvolin.Bus.AdminConsole.PropEditorNU;
 using NUErrors = global::AcDocument.NUErrors;
 
 namespace Lorvolin.Bus.AdminConsole.AcDocument
@@ -147,12 +148,14 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         #region 属性表による選択肢・チェック
 
         /// <summary>
-        /// 選択肢の値を取得する
+        /// 選択肢の値を取得する(カメラ番号 Cam/Camera N は記録機器のカメラ数まで)
         /// </summary>
         public void GetOption(int id, ref int[] values)
         {
             PropertyDef def;
-            values = s_table.TryGetValue(id, out def) ? def.Options.ConvertAll(o => o.Value).ToArray() : new int[0];
+            values = s_table.TryGetValue(id, out def)
+                ? def.Options.FindAll(o => !o.Label.StartsWith("Cam") || o.Value <= Define.RecCamNum).ConvertAll(o => o.Value).ToArray()
+                : new int[0];
         }
 
         /// <summary>
