@@ -77,19 +77,38 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
                 }
                 if (LimitedMode && Clipboard.ContainsText())
                 {
-                    string text = string.Empty;
-                    foreach (char c in Clipboard.GetText())
-                    {
-                        if (IsValidChar(c))
-                        {
-                            text += c;
-                        }
-                    }
-                    this.SelectedText = text;
+                    PasteValidText();
                     return true;
                 }
             }
             return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>
+        /// クリップボードの文字のうち入力パターンに合うものだけを貼り付ける
+        /// </summary>
+        private void PasteValidText()
+        {
+            string text = string.Empty;
+            foreach (char c in Clipboard.GetText())
+            {
+                if (IsValidChar(c))
+                {
+                    text += c;
+                }
+            }
+            this.SelectedText = text;
+        }
+
+        protected override void WndProc(ref Message m)
+        {
+            const int WM_PASTE = 0x0302;
+            if (m.Msg == WM_PASTE && LimitedMode && Clipboard.ContainsText())
+            {
+                PasteValidText();
+                return;
+            }
+            base.WndProc(ref m);
         }
 
         /// <summary>
