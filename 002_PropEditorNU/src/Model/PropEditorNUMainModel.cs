@@ -382,7 +382,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             curRow.ItemID = (int)Define.PageDataID.TIME_DISPLAY;
             curRow.Title = GetWord(6000250);//"時刻表示";
             MakeComboData(21, curRow, recProp, false, true, -1, -1);
-            recProp.GetValue(20, ref tmpInt);
+            recProp.GetValue(21, ref tmpInt);
             curRow.Value = tmpInt;
             pdData.PageDataDT.Rows.Add(curRow);
 
