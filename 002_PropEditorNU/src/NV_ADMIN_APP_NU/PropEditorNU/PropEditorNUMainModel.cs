@@ -276,7 +276,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU {
                 }
 
                 // マルチ対象カメラかどうか
-                if (this.CamData.IsMultiSenserCam_DispModelName(camData.ModelName) == false) {
+                if (this.CamData.IsMultiSenserCam_DispModelName(camData.ModelNameDisp) == false) {
                     // マルチ対象カメラでない場合も対象外
                     this.CamData.GroupList.Add(group);
                     continue;
