@@ -81,6 +81,10 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
                         lbl_EmgRecTitle.Text = row.Title;
                         _isEmRecFlag = true;
                         break;
+                    case 233:// 緊急録音
+                        lbl_EmgRecording.Text = row.Title;
+                        SetComboData(ref cmb_EmgRecording, row);
+                        break;
                     case 234:// イベント録画延長
                         chk_EveRecExtend.Text = row.Title;
                         SetCheckBoxData(ref chk_EveRecExtend, row);
