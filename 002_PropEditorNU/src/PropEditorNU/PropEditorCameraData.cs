@@ -81,7 +81,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
                 return index;
             }
 
-            index = SearchSupportCamIndex(cameraData.ModelName);
+            index = SearchSupportCamIndex(cameraData.ModelNameDisp);
 
             return index;
         }
