@@ -440,34 +440,34 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
                 {
                     // 値のセット
                     case Define.EID_USER_CG_URL_W:              //ユーザ設定画像URL(UTF-8)
-                        recProp.SetValue((int)Define.EidHttpWordingType.EidHttpWordingUserCgiUrl, (int)Define.cHttpLang.cHttpLangJA, (string)pageRow.Value);
+                        recProp.SetValue((int)Define.EidHttpWordingType.EidHttpWordingUserCgiUrl, (int)Define.cHttpLang.cHttpLangJA, pageRow.Value.ToString());
                         break;
                     case Define.EID_USER_CG_URL_E:              //ユーザー設定画像URL(英語)
-                        recProp.SetValue((int)Define.EidHttpWordingType.EidHttpWordingUserCgiUrl, (int)Define.cHttpLang.cHttpLangEN, (string)pageRow.Value);
+                        recProp.SetValue((int)Define.EidHttpWordingType.EidHttpWordingUserCgiUrl, (int)Define.cHttpLang.cHttpLangEN, pageRow.Value.ToString());
                         break;
                     case Define.EID_USER_CG_URL_P:              //ユーザー設定画像URL(ポルトガル語)
-                        recProp.SetValue((int)Define.EidHttpWordingType.EidHttpWordingUserCgiUrl, (int)Define.cHttpLang.cHttpLangPT, (string)pageRow.Value);
+                        recProp.SetValue((int)Define.EidHttpWordingType.EidHttpWordingUserCgiUrl, (int)Define.cHttpLang.cHttpLangPT, pageRow.Value.ToString());
                         break;
                     case Define.EID_USER_CG_URL_JP:             //ユーザー設定画像URL(日本語)
-                        recProp.SetValue((int)Define.EidHttpWordingType.EidHttpWordingUserCgiUrl, (int)Define.cHttpLang.cHttpLangJP, (string)pageRow.Value);
+                        recProp.SetValue((int)Define.EidHttpWordingType.EidHttpWordingUserCgiUrl, (int)Define.cHttpLang.cHttpLangJP, pageRow.Value.ToString());
                         break;
                     case Define.EID_USER_CG_URL_T:              //ユーザー設定画像URL(中国語)
-                        recProp.SetValue((int)Define.EidHttpWordingType.EidHttpWordingUserCgiUrl, (int)Define.cHttpLang.cHttpLangTC, (string)pageRow.Value);
+                        recProp.SetValue((int)Define.EidHttpWordingType.EidHttpWordingUserCgiUrl, (int)Define.cHttpLang.cHttpLangTC, pageRow.Value.ToString());
                         break;
                     case Define.EID_USER_CG_PATH_W:             //ユーザー設定画像相対パス(UTF-8)
-                        recProp.SetValue((int)Define.EidHttpWordingType.EidHttpWordingUserCgiRurl, (int)Define.cHttpLang.cHttpLangJA, (string)pageRow.Value);
+                        recProp.SetValue((int)Define.EidHttpWordingType.EidHttpWordingUserCgiRurl, (int)Define.cHttpLang.cHttpLangJA, pageRow.Value.ToString());
                         break;
                     case Define.EID_USER_CG_PATH_E:             //ユーザー設定画像相対パス(英語)
-                        recProp.SetValue((int)Define.EidHttpWordingType.EidHttpWordingUserCgiRurl, (int)Define.cHttpLang.cHttpLangEN, (string)pageRow.Value);
+                        recProp.SetValue((int)Define.EidHttpWordingType.EidHttpWordingUserCgiRurl, (int)Define.cHttpLang.cHttpLangEN, pageRow.Value.ToString());
                         break;
                     case Define.EID_USER_CG_PATH_P:             //ユーザー設定画像相対パス(ポルトガル語)
-                        recProp.SetValue((int)Define.EidHttpWordingType.EidHttpWordingUserCgiRurl, (int)Define.cHttpLang.cHttpLangPT, (string)pageRow.Value);
+                        recProp.SetValue((int)Define.EidHttpWordingType.EidHttpWordingUserCgiRurl, (int)Define.cHttpLang.cHttpLangPT, pageRow.Value.ToString());
                         break;
                     case Define.EID_USER_CG_PATH_JP:            //ユーザー設定画像相対パス(日本語)
-                        recProp.SetValue((int)Define.EidHttpWordingType.EidHttpWordingUserCgiRurl, (int)Define.cHttpLang.cHttpLangJP, (string)pageRow.Value);
+                        recProp.SetValue((int)Define.EidHttpWordingType.EidHttpWordingUserCgiRurl, (int)Define.cHttpLang.cHttpLangJP, pageRow.Value.ToString());
                         break;
                     case Define.EID_USER_CG_PATH_T:             //ユーザー設定画像相対パス(中国語)
-                        recProp.SetValue((int)Define.EidHttpWordingType.EidHttpWordingUserCgiRurl, (int)Define.cHttpLang.cHttpLangTC, (string)pageRow.Value);
+                        recProp.SetValue((int)Define.EidHttpWordingType.EidHttpWordingUserCgiRurl, (int)Define.cHttpLang.cHttpLangTC, pageRow.Value.ToString());
                         break;
                     default:
                         break;
@@ -666,6 +666,10 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             }
 
             CameraData camData = CamData.SearchCameraData(faceModelID);
+            if (camData == null)
+            {
+                return;
+            }
 
             recProp.SetValue((int)Define.EidCamModelName.EidCamBase, ch, camData.ModelID);
 
@@ -701,6 +705,10 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             }
 
             CameraData camData = CamData.SearchCameraData(value);
+            if (camData == null)
+            {
+                return (false);
+            }
 
             // 第二世代パノラマカメラ（BL330, BL348, WV-X8570N, WV-X4571N）対応
             if (camData.Bestshot != (int)Define.Bestshot.Use)
