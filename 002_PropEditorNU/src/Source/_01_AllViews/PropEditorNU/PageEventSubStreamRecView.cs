@@ -50,7 +50,10 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
                         lbl_Remark1.Text = row.Title;
                         break;
                     case (int)PageDataDS.ItemIDENT.EventSubStreamRecSettingControl:
-                        cmb_SubStmRec.Enabled = (Boolean)row.Value;
+                        cmb_H264_FrameRate.Enabled = (Boolean)row.Value;
+                        cmb_H264_BitRate.Enabled = (Boolean)row.Value;
+                        cmb_H265_FrameRate.Enabled = (Boolean)row.Value;
+                        cmb_H265_BitRate.Enabled = (Boolean)row.Value;
                         break;
                     case (int)PageDataDS.ItemIDENT.EventSubStreamRecSetting:
                         lbl_RecSettingTitle.Text = row.Title;
