@@ -337,6 +337,10 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
 								{
 									r.Value = row;
 								}
+								else
+								{
+									ret = false;
+								}
 							}
 						}
 						break;
