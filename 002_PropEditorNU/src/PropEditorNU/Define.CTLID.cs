@@ -121,7 +121,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             CB_EDIT_NTP_SET_SNMP_ENCRYPT = 490,             // NwNtpSnmpSNMPv3Encryption
             TEXT_CB_EDIT_NTP_SET_SNMP_AUTH = 491,           // NwNtpSnmpSNMPv3PassTitle
             TB_EDIT_NTP_SET_SNMP_AUTH_PSSWD = 492,          // NwNtpSnmpSNMPv3Pass
-            TB_EDIT_NTP_SET_SNMP_ENCRYPT_PSSWD = 493,       // NwNtpSnmpSubNetOnly
+            CK_EDIT_NTP_SET_SNMP_SUBNET_ONLY = 493,         // NwNtpSnmpSubNetOnly
         }
     }
 }

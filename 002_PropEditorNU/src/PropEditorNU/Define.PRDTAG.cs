@@ -79,7 +79,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
             PRD_TAG_SNMP_AUTH_TYPE = 1019,          // 489
             PRD_TAG_SNMP_ENCYPT_TYPE = 1020,        // 490
             PRD_TAG_SNMP_AUTH_PSSWD = 1022,         // 492
-            PRD_TAG_SNMP_CRYPT_PSSWD = 1030,        // 493
+            PRD_TAG_SNMP_SUBNET_ONLY = 1030,        // 493
         }
     }
 }

@@ -1082,13 +1082,13 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
                     data.PageDataDT.Rows.Add(row);
 
                     /***************/
-                    /* 暗号化パスワード */
+                    /* 同一サブネットのみ */
                     /***************/
                     row = data.PageDataDT.NewPageDataDTRow();
-                    row.ItemID = (int)Define.CTLID.TB_EDIT_NTP_SET_SNMP_ENCRYPT_PSSWD;
+                    row.ItemID = (int)Define.CTLID.CK_EDIT_NTP_SET_SNMP_SUBNET_ONLY;
                     row.Title = this.GetWord(6060123);
 
-                    recProp.GetValue((int)Define.PRDTAG.PRD_TAG_SNMP_CRYPT_PSSWD, ref index);
+                    recProp.GetValue((int)Define.PRDTAG.PRD_TAG_SNMP_SUBNET_ONLY, ref index);
                     row.Value = index;
 
                     data.PageDataDT.Rows.Add(row);
