@@ -65,7 +65,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
 
         // ホスト認証リスト
         public const int EidSecurityMultiHostStat = 678;    // 登録有無（ホスト単位）
-        public const int EidSecurityMaxAccess = 32;         // ホスト登録数 = MaxValues.HostIp
+        public const int EidSecurityMaxAccess = (int)MaxValues.HostIp;  // ホスト登録数
 
         // サブストリーム機能設定
         public const int EidCamSubStreamEnable = 937;

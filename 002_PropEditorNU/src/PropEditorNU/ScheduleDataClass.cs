@@ -15,14 +15,14 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNU
         public int EventRecordingTime;
         public int PreRecordingTime;
         public List<TimeRangeData> ScheduleRecordRange = new List<TimeRangeData>();
-        public int[] ScheduleEnable = new int[12];
-        public int[] EventEnable = new int[12];
-        public int[] EventRecordMail = new int[12];
-        public int[] EventRecordAlarm = new int[12];
+        public int[] ScheduleEnable = new int[(int)ProKindNo.End];
+        public int[] EventEnable = new int[(int)ProKindNo.End];
+        public int[] EventRecordMail = new int[(int)ProKindNo.End];
+        public int[] EventRecordAlarm = new int[(int)ProKindNo.End];
 
         public ScheduleDataClass()
         {
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < (int)ProKindNo.End; i++)
             {
                 ScheduleRecordRange.Add(TimeRangeData.GetClearRange());
             }
